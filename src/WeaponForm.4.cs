@@ -11,14 +11,34 @@ namespace Homeworld2_Weapon_Editor
         // 사용할 변수 
         int i;
         int j;
+        int k;
+        int l;
         
         // 언어 파일 읽기에 쓰는 변수
         StreamReader LoadFile;
+        StreamWriter SaveFile;
         string Read_OneLine;
         string Read_All = "";
+        string Read_Temp;
+        string Read_Temp2;
         string[] Read_Line;
         string[] Read_Temps;
+        string[] Read_Temps2;
+        string[] Read_Temps3;
+        string[] Read_Temps4;
         char[] Note;
+
+        // 설정과 시트 상태
+        string hw2dir;
+        string BGICheck;
+        int SaveCheck;
+        int ResultCheck;
+        int ChageCheck;
+        int LanguageCheck;
+        DialogResult dialogResult;
+
+        // 프로그램 버전 (저장 파일 머리말, 프로그램 정보, 업데이트 정보)
+        internal const string Ver = "1.0";
 
         // Other 언어 불러오기
         private void Menu_Language_Other_Click(object sender, EventArgs e)

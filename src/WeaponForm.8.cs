@@ -2,13 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Homeworld2_Weapon_Editor.Setting;
-using Homeworld2_Weapon_Editor.Setting.ProjectileWeapon;
-using Homeworld2_Weapon_Editor.Setting.BeamWeapon;
-using Homeworld2_Weapon_Editor.Setting.BasWeapon;
-using Homeworld2_Weapon_Editor.Setting.MslWeapon;
-using Homeworld2_Weapon_Editor.Setting.SwarmWeapon;
-using Homeworld2_Weapon_Editor.Setting.PDWeapon;
 
 namespace Homeworld2_Weapon_Editor
 {

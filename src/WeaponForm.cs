@@ -6,6 +6,11 @@ namespace Homeworld2_Weapon_Editor
 {
     public partial class WeaponForm : Form
     {
+        public WeaponForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Reads C:\SoW.ini on form load and applies the game folder, tab background and tooltip
         /// timings; if the file does not exist, a default file is written instead and the designer

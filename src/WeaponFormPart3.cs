@@ -6,7 +6,6 @@ namespace Homeworld2_Weapon_Editor
     using System.Windows.Forms;
     using System.Resources;
 
-	using Homeworld2_Weapon_Editor.Classes;
 
     public partial class WeaponForm : System.Windows.Forms.Form
     {
