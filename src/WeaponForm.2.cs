@@ -598,10 +598,10 @@ namespace Homeworld2_Weapon_Editor
                                 // accuracy, and each later part is one exception table.
                                 Read_Temps = Read_Temp.Split('{');
                                 Read_Temps2 = Read_Temps[0].Split(',');
-                                // Only whitespace is trimmed from the default accuracy. It relies
-                                // on the '{' part following it, so no ')' is attached in the table
-                                // form.
+                                // As with the default penetration, the ')' that closes the short
+                                // form "NewWeaponType,a)" is trimmed from the default accuracy.
                                 Read_Temps2[1] = Read_Temps2[1].Trim();
+                                Read_Temps2[1] = Read_Temps2[1].Trim(')');
                                 Accuracy_01_DefaultAccuracy.Text = Read_Temps2[1];
 
                                 i = Read_Temps.GetLength(0);
