@@ -38,7 +38,7 @@ namespace Homeworld2_Weapon_Editor
         DialogResult dialogResult;
 
         // 프로그램 버전 (저장 파일 머리말, 프로그램 정보, 업데이트 정보)
-        internal const string Ver = "1.0";
+        public const string Ver = "1.0";
 
         // Other 언어 불러오기
         private void Menu_Language_Other_Click(object sender, EventArgs e)

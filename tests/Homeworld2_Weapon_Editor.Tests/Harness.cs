@@ -39,22 +39,22 @@ namespace Homeworld2_Weapon_Editor.Tests
             return (T)typeof(WeaponForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        public static string Text(this WeaponForm form, string name)
+        public static string Value(this WeaponForm form, string name)
         {
             return form.Get<Control>(name).Text;
         }
 
-        public static void SetText(this WeaponForm form, string name, string text)
+        public static void SetValue(this WeaponForm form, string name, string text)
         {
             form.Get<Control>(name).Text = text;
         }
 
-        public static bool Checked(this WeaponForm form, string name)
+        public static bool Ticked(this WeaponForm form, string name)
         {
             return form.Get<CheckBox>(name).Checked;
         }
 
-        public static bool Enabled(this WeaponForm form, string name)
+        public static bool Unlocked(this WeaponForm form, string name)
         {
             return form.Get<Control>(name).Enabled;
         }
@@ -63,7 +63,7 @@ namespace Homeworld2_Weapon_Editor.Tests
         /// Clicks a menu item and presses the given buttons, in order, in the modal windows that
         /// the click opens; returns the caption of each window answered.
         /// </summary>
-        public static List<string> Click(this WeaponForm form, string menuItem, params string[] buttons)
+        public static List<string> ClickMenu(this WeaponForm form, string menuItem, params string[] buttons)
         {
             return Answer(() => form.Get<ToolStripMenuItem>(menuItem).PerformClick(), buttons);
         }

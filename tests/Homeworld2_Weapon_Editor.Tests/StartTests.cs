@@ -16,7 +16,7 @@ namespace Homeworld2_Weapon_Editor.Tests
                     form.Get<TabControl>("ControlPanel").TabPages.Cast<TabPage>().Select(page => page.Name));
                 Assert.Equal(new[] { "Menu_File", "Menu_Edit", "Menu_Option", "Menu_Help" },
                     form.Get<MenuStrip>("MainMenu").Items.Cast<ToolStripItem>().Select(item => item.Name));
-                Assert.False(form.Enabled("ControlPanel"));
+                Assert.False(form.Unlocked("ControlPanel"));
                 Assert.Equal(new[] { "[General]", @"HW2Dir = C:\Program Files\Sierra\Homeworld2", "Level = 1",
                     "Languege = Korean", "BGImgae = None", "", "[Setting]", "ToolTip_reshow = 60",
                     "ToolTip_pop = 10000", "ToolTip_initial = 300" }, File.ReadAllLines(@"C:\SoW.ini"));
