@@ -71,7 +71,9 @@ namespace Homeworld2_Weapon_Editor
                     LanguageCheck = 2;
 
                     // Reads to the end of the file and joins the kept lines with no separator. An
-                    // entry can span several lines because only ';' ends it.
+                    // entry can span several lines because only ';' ends it. Read_All starts empty,
+                    // so nothing of an earlier language file is applied again.
+                    Read_All = null;
                     do
                     {
                         Read_OneLine = LoadFile.ReadLine();
