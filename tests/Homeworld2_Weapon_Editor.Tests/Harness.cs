@@ -27,6 +27,12 @@ namespace Homeworld2_Weapon_Editor.Tests
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
             if (settings != null) File.WriteAllText(@"C:\SoW.ini", settings);
+            return Restart();
+        }
+
+        /// <summary>Starts the main window again in the current working folder.</summary>
+        public static WeaponForm Restart()
+        {
             WeaponForm form = new WeaponForm();
             form.Show();
             Application.DoEvents();
@@ -59,37 +65,47 @@ namespace Homeworld2_Weapon_Editor.Tests
             return form.Get<Control>(name).Enabled;
         }
 
-        /// <summary>
-        /// Clicks a menu item and presses the given buttons, in order, in the modal windows that
-        /// the click opens; returns the caption of each window answered.
-        /// </summary>
-        public static List<string> ClickMenu(this WeaponForm form, string menuItem, params string[] buttons)
+        /// <summary>Clicks a menu item and answers the modal windows it opens (see Answer).</summary>
+        public static List<string> ClickMenu(this WeaponForm form, string menuItem, params string[] answers)
         {
-            return Answer(() => form.Get<ToolStripMenuItem>(menuItem).PerformClick(), buttons);
+            return Answer(() => form.Get<ToolStripMenuItem>(menuItem).PerformClick(), answers);
         }
 
         /// <summary>
-        /// Runs an action and presses the given buttons, in order, in the modal windows that it
-        /// opens; returns the caption of each window answered.
+        /// Runs an action and answers the modal windows that it opens, newest first, in order: an
+        /// answer names a button to press, "Name=text" types into a box and "Name?" reads a box.
+        /// Returns the caption of each window whose button was pressed and each text read.
         /// </summary>
-        public static List<string> Answer(Action action, params string[] buttons)
+        public static List<string> Answer(Action action, params string[] answers)
         {
-            List<string> captions = new List<string>();
-            Queue<string> answers = new Queue<string>(buttons);
-            HashSet<Form> answered = new HashSet<Form>();
+            List<string> results = new List<string>();
+            Queue<string> queue = new Queue<string>(answers);
+            HashSet<string> pressed = new HashSet<string>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                if (answers.Count == 0) return;
-                foreach (Form window in Application.OpenForms.Cast<Form>().ToList())
+                if (queue.Count == 0) return;
+                string answer = queue.Peek();
+                foreach (Form window in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
-                    if (window is WeaponForm || answered.Contains(window) || !window.Visible) continue;
-                    Button button = Find(window, answers.Peek());
-                    if (button == null) continue;
-                    answered.Add(window);
-                    captions.Add(window.Text);
-                    answers.Dequeue();
-                    button.PerformClick();
+                    if (window is WeaponForm || !window.Visible) continue;
+                    if (answer.EndsWith("?") || answer.Contains("="))
+                    {
+                        string name = answer.TrimEnd('?').Split('=')[0];
+                        Control[] box = window.Controls.Find(name, true);
+                        if (box.Length == 0) continue;
+                        if (answer.EndsWith("?")) results.Add(box[0].Text);
+                        else box[0].Text = answer.Substring(name.Length + 1);
+                        queue.Dequeue();
+                        return;
+                    }
+                    Button button = Find(window, answer);
+                    if (button == null || !pressed.Add(window.GetHashCode() + answer)) continue;
+                    results.Add(window.Text);
+                    queue.Dequeue();
+                    // Pressed after this tick returns: a window that the button opens runs its own
+                    // loop, and a timer does not tick again while its own handler runs.
+                    window.BeginInvoke(new Action(button.PerformClick));
                     return;
                 }
             };
@@ -103,8 +119,8 @@ namespace Homeworld2_Weapon_Editor.Tests
                 timer.Stop();
                 timer.Dispose();
             }
-            Assert.Empty(answers);
-            return captions;
+            Assert.Empty(queue);
+            return results;
         }
 
         private static Button Find(Control parent, string text)
