@@ -36,7 +36,7 @@ namespace Homeworld2_Weapon_Editor.Tests
         internal static void Open(WeaponForm form, string path)
         {
             form.Get<OpenFileDialog>("OpenFileDialog").FileName = path;
-            Assert.Equal(new[] { "Information" }, form.ClickMenu("Menu_Open", "Open", "OK").GetRange(1, 1));
+            Assert.Equal(new[] { "Open", "Information" }, form.ClickMenu("Menu_Open", "Open", "OK"));
         }
 
         private static void SaveAs(WeaponForm form, string path)
