@@ -595,8 +595,9 @@ namespace Homeworld2_Weapon_Editor
                                 }
                                 // setAccuracy uses the same multi-line gathering and '{' split as
                                 // setPenetration. Part 0 holds the weapon name and default
-                                // accuracy, and each later part is one exception table.
-                                Read_Temps = Read_Temp.Split('{');
+                                // accuracy, and each later part is one exception table. The last
+                                // table gets the trailing ',' that the others have before "},{".
+                                Read_Temps = (Read_Temp + ",").Split('{');
                                 Read_Temps2 = Read_Temps[0].Split(',');
                                 // As with the default penetration, the ')' that closes the short
                                 // form "NewWeaponType,a)" is trimmed from the default accuracy.
@@ -617,10 +618,9 @@ namespace Homeworld2_Weapon_Editor
                                     Read_Temps3 = Read_Temps2[0].Split('=');
                                     Read_Temps3[0] = Read_Temps3[0].Trim();
                                     Read_Temps3[1] = Read_Temps3[1].Trim();
-                                    // Read_Temps4 is refilled only when the table has more than
-                                    // three comma fields. The damage box is written only when
-                                    // there are exactly four. Otherwise the damage box keeps its
-                                    // previous text.
+                                    // A table with a damage entry splits into four comma fields
+                                    // ("name=accuracy", "damage=d", "}" and the empty rest); only
+                                    // then is Read_Temps4 refilled and the damage box written.
                                     if (k > 3)
                                     {
                                         Read_Temps4 = Read_Temps2[1].Split('=');

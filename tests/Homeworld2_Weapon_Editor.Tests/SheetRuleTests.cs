@@ -106,7 +106,7 @@ namespace Homeworld2_Weapon_Editor.Tests
                 form.SetValue("Result_Box_ResultType01", "SpawnWeaponFire");
                 Assert.True(form.Unlocked("Result_Box_SpawnedWeaponName01"));
                 form.SetValue("Result_Box_SpawnedWeaponName01", "Ion_Burst");
-                form.SetValue("Result_Box_ResultType01", "Damage");
+                form.SetValue("Result_Box_ResultType01", "DamageHealth");
                 Assert.False(form.Unlocked("Result_Box_SpawnedWeaponName01"));
                 Assert.Equal("", form.Value("Result_Box_SpawnedWeaponName01"));
 

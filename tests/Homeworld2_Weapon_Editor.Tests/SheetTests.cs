@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,7 +16,7 @@ namespace Homeworld2_Weapon_Editor.Tests
             "-- hand-made weapon with every section\n" +
             "\n" +
             "StartWeaponConfig(NewWeaponType,\"AnimatedTurret\",\"Bullet\",\"Kinetic_Cannon\",\"Normal\",3500,4000,0,0,0,0,1,1,1,1.5,0,0,1,1,50,40,1.2,\"Normal\",1,0,0)\n" +
-            "AddWeaponResult(NewWeaponType,\"Hit\",\"Damage\",\"Target\",100,120,\"\")\n" +
+            "AddWeaponResult(NewWeaponType,\"Hit\",\"DamageHealth\",\"Target\",100,120,\"\")\n" +
             "AddWeaponResult(NewWeaponType,\"Hit\",\"SpawnWeaponFire\",\"Target\",0,0,\"Kinetic_Burst\")\n" +
             "AddWeaponResult(NewWeaponType,\"Fire\",\"Push\",\"Owner\",1,2,\"\")\n" +
             "  -- penetration over several lines\n" +
@@ -28,6 +29,7 @@ namespace Homeworld2_Weapon_Editor.Tests
             "  damage = 2,\n" +
             "},{\n" +
             "  Corvette = 0.6,\n" +
+            "  damage = 3,\n" +
             "})\n" +
             "setAngles(NewWeaponType,10,-180,180,0,90)\n" +
             "setMiscValues(NewWeaponType,0.5,0.1)\n" +
@@ -87,7 +89,7 @@ namespace Homeworld2_Weapon_Editor.Tests
 
                 Assert.True(form.Ticked("Result_Box_No01") && form.Ticked("Result_Box_No02") && form.Ticked("Result_Box_No03"));
                 Assert.False(form.Ticked("Result_Box_No04"));
-                Assert.Equal("Damage", form.Value("Result_Box_ResultType01"));
+                Assert.Equal("DamageHealth", form.Value("Result_Box_ResultType01"));
                 Assert.Equal("120", form.Value("Result_Box_MaxParameter01"));
                 Assert.Equal("Kinetic_Burst", form.Value("Result_Box_SpawnedWeaponName02"));
                 Assert.True(form.Unlocked("Result_Box_SpawnedWeaponName02"));
@@ -193,6 +195,7 @@ namespace Homeworld2_Weapon_Editor.Tests
                     SaveAs(form, second);
                     form.ClickMenu("Menu_Close");
                     Assert.Equal(File.ReadAllLines(first), File.ReadAllLines(second));
+                    Assert.Equal(text.Split('\n').Where(l => l.Contains("damage")), File.ReadAllLines(second).Where(l => l.Contains("damage")));
                 }
                 Assert.Contains("setPenetration(NewWeaponType,3,0.9)", File.ReadAllLines("second.wepn"));
                 Assert.Contains("setAccuracy(NewWeaponType,0.7)", File.ReadAllLines("second.wepn"));
