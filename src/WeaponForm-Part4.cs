@@ -27,14 +27,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy19_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy19_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy19_Name.Name = "Accuracy_02_ExceptionAccuracy19_Name";
+            this.Accuracy_02_ExceptionAccuracy19_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage20, "Accuracy_02_ExceptionDamage20");
             this.Accuracy_02_ExceptionDamage20.Name = "Accuracy_02_ExceptionDamage20";
+            this.Accuracy_02_ExceptionDamage20.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage19, "Accuracy_02_ExceptionDamage19");
             this.Accuracy_02_ExceptionDamage19.Name = "Accuracy_02_ExceptionDamage19";
+            this.Accuracy_02_ExceptionDamage19.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy20_Data, "Accuracy_02_ExceptionAccuracy20_Data");
             this.Accuracy_02_ExceptionAccuracy20_Data.Name = "Accuracy_02_ExceptionAccuracy20_Data";
+            this.Accuracy_02_ExceptionAccuracy20_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy19_Data, "Accuracy_02_ExceptionAccuracy19_Data");
             this.Accuracy_02_ExceptionAccuracy19_Data.Name = "Accuracy_02_ExceptionAccuracy19_Data";
+            this.Accuracy_02_ExceptionAccuracy19_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_Label02_ExceptionAccuracy20, "Accuracy_Label02_ExceptionAccuracy20");
             this.Accuracy_Label02_ExceptionAccuracy20.Name = "Accuracy_Label02_ExceptionAccuracy20";
             this.ToolTips.SetToolTip(this.Accuracy_Label02_ExceptionAccuracy20, resources.GetString("Accuracy_Label02_ExceptionAccuracy20.ToolTip"));
@@ -73,6 +78,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy18_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy18_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy18_Name.Name = "Accuracy_02_ExceptionAccuracy18_Name";
+            this.Accuracy_02_ExceptionAccuracy18_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy17_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy17_Name, "Accuracy_02_ExceptionAccuracy17_Name");
             this.Accuracy_02_ExceptionAccuracy17_Name.FormattingEnabled = true;
@@ -93,6 +99,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy17_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy17_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy17_Name.Name = "Accuracy_02_ExceptionAccuracy17_Name";
+            this.Accuracy_02_ExceptionAccuracy17_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy16_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy16_Name, "Accuracy_02_ExceptionAccuracy16_Name");
             this.Accuracy_02_ExceptionAccuracy16_Name.FormattingEnabled = true;
@@ -113,6 +120,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy16_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy16_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy16_Name.Name = "Accuracy_02_ExceptionAccuracy16_Name";
+            this.Accuracy_02_ExceptionAccuracy16_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy15_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy15_Name, "Accuracy_02_ExceptionAccuracy15_Name");
             this.Accuracy_02_ExceptionAccuracy15_Name.FormattingEnabled = true;
@@ -133,6 +141,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy15_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy15_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy15_Name.Name = "Accuracy_02_ExceptionAccuracy15_Name";
+            this.Accuracy_02_ExceptionAccuracy15_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy14_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy14_Name, "Accuracy_02_ExceptionAccuracy14_Name");
             this.Accuracy_02_ExceptionAccuracy14_Name.FormattingEnabled = true;
@@ -153,6 +162,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy14_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy14_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy14_Name.Name = "Accuracy_02_ExceptionAccuracy14_Name";
+            this.Accuracy_02_ExceptionAccuracy14_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy13_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy13_Name, "Accuracy_02_ExceptionAccuracy13_Name");
             this.Accuracy_02_ExceptionAccuracy13_Name.FormattingEnabled = true;
@@ -173,6 +183,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy13_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy13_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy13_Name.Name = "Accuracy_02_ExceptionAccuracy13_Name";
+            this.Accuracy_02_ExceptionAccuracy13_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy12_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy12_Name, "Accuracy_02_ExceptionAccuracy12_Name");
             this.Accuracy_02_ExceptionAccuracy12_Name.FormattingEnabled = true;
@@ -193,6 +204,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy12_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy12_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy12_Name.Name = "Accuracy_02_ExceptionAccuracy12_Name";
+            this.Accuracy_02_ExceptionAccuracy12_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy11_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy11_Name, "Accuracy_02_ExceptionAccuracy11_Name");
             this.Accuracy_02_ExceptionAccuracy11_Name.FormattingEnabled = true;
@@ -213,38 +225,55 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy11_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy11_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy11_Name.Name = "Accuracy_02_ExceptionAccuracy11_Name";
+            this.Accuracy_02_ExceptionAccuracy11_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage18, "Accuracy_02_ExceptionDamage18");
             this.Accuracy_02_ExceptionDamage18.Name = "Accuracy_02_ExceptionDamage18";
+            this.Accuracy_02_ExceptionDamage18.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage16, "Accuracy_02_ExceptionDamage16");
             this.Accuracy_02_ExceptionDamage16.Name = "Accuracy_02_ExceptionDamage16";
+            this.Accuracy_02_ExceptionDamage16.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage14, "Accuracy_02_ExceptionDamage14");
             this.Accuracy_02_ExceptionDamage14.Name = "Accuracy_02_ExceptionDamage14";
+            this.Accuracy_02_ExceptionDamage14.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage17, "Accuracy_02_ExceptionDamage17");
             this.Accuracy_02_ExceptionDamage17.Name = "Accuracy_02_ExceptionDamage17";
+            this.Accuracy_02_ExceptionDamage17.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage15, "Accuracy_02_ExceptionDamage15");
             this.Accuracy_02_ExceptionDamage15.Name = "Accuracy_02_ExceptionDamage15";
+            this.Accuracy_02_ExceptionDamage15.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage12, "Accuracy_02_ExceptionDamage12");
             this.Accuracy_02_ExceptionDamage12.Name = "Accuracy_02_ExceptionDamage12";
+            this.Accuracy_02_ExceptionDamage12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage13, "Accuracy_02_ExceptionDamage13");
             this.Accuracy_02_ExceptionDamage13.Name = "Accuracy_02_ExceptionDamage13";
+            this.Accuracy_02_ExceptionDamage13.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage11, "Accuracy_02_ExceptionDamage11");
             this.Accuracy_02_ExceptionDamage11.Name = "Accuracy_02_ExceptionDamage11";
+            this.Accuracy_02_ExceptionDamage11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy18_Data, "Accuracy_02_ExceptionAccuracy18_Data");
             this.Accuracy_02_ExceptionAccuracy18_Data.Name = "Accuracy_02_ExceptionAccuracy18_Data";
+            this.Accuracy_02_ExceptionAccuracy18_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy16_Data, "Accuracy_02_ExceptionAccuracy16_Data");
             this.Accuracy_02_ExceptionAccuracy16_Data.Name = "Accuracy_02_ExceptionAccuracy16_Data";
+            this.Accuracy_02_ExceptionAccuracy16_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy14_Data, "Accuracy_02_ExceptionAccuracy14_Data");
             this.Accuracy_02_ExceptionAccuracy14_Data.Name = "Accuracy_02_ExceptionAccuracy14_Data";
+            this.Accuracy_02_ExceptionAccuracy14_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy12_Data, "Accuracy_02_ExceptionAccuracy12_Data");
             this.Accuracy_02_ExceptionAccuracy12_Data.Name = "Accuracy_02_ExceptionAccuracy12_Data";
+            this.Accuracy_02_ExceptionAccuracy12_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy17_Data, "Accuracy_02_ExceptionAccuracy17_Data");
             this.Accuracy_02_ExceptionAccuracy17_Data.Name = "Accuracy_02_ExceptionAccuracy17_Data";
+            this.Accuracy_02_ExceptionAccuracy17_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy15_Data, "Accuracy_02_ExceptionAccuracy15_Data");
             this.Accuracy_02_ExceptionAccuracy15_Data.Name = "Accuracy_02_ExceptionAccuracy15_Data";
+            this.Accuracy_02_ExceptionAccuracy15_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy13_Data, "Accuracy_02_ExceptionAccuracy13_Data");
             this.Accuracy_02_ExceptionAccuracy13_Data.Name = "Accuracy_02_ExceptionAccuracy13_Data";
+            this.Accuracy_02_ExceptionAccuracy13_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy11_Data, "Accuracy_02_ExceptionAccuracy11_Data");
             this.Accuracy_02_ExceptionAccuracy11_Data.Name = "Accuracy_02_ExceptionAccuracy11_Data";
+            this.Accuracy_02_ExceptionAccuracy11_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_Label02_ExceptionAccuracy18, "Accuracy_Label02_ExceptionAccuracy18");
             this.Accuracy_Label02_ExceptionAccuracy18.Name = "Accuracy_Label02_ExceptionAccuracy18";
             this.ToolTips.SetToolTip(this.Accuracy_Label02_ExceptionAccuracy18, resources.GetString("Accuracy_Label02_ExceptionAccuracy18.ToolTip"));
@@ -305,6 +334,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy10_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy10_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy10_Name.Name = "Accuracy_02_ExceptionAccuracy10_Name";
+            this.Accuracy_02_ExceptionAccuracy10_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy09_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy09_Name, "Accuracy_02_ExceptionAccuracy09_Name");
             this.Accuracy_02_ExceptionAccuracy09_Name.FormattingEnabled = true;
@@ -325,14 +355,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy09_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy09_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy09_Name.Name = "Accuracy_02_ExceptionAccuracy09_Name";
+            this.Accuracy_02_ExceptionAccuracy09_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage10, "Accuracy_02_ExceptionDamage10");
             this.Accuracy_02_ExceptionDamage10.Name = "Accuracy_02_ExceptionDamage10";
+            this.Accuracy_02_ExceptionDamage10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionDamage09, "Accuracy_02_ExceptionDamage09");
             this.Accuracy_02_ExceptionDamage09.Name = "Accuracy_02_ExceptionDamage09";
+            this.Accuracy_02_ExceptionDamage09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy10_Data, "Accuracy_02_ExceptionAccuracy10_Data");
             this.Accuracy_02_ExceptionAccuracy10_Data.Name = "Accuracy_02_ExceptionAccuracy10_Data";
+            this.Accuracy_02_ExceptionAccuracy10_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy09_Data, "Accuracy_02_ExceptionAccuracy09_Data");
             this.Accuracy_02_ExceptionAccuracy09_Data.Name = "Accuracy_02_ExceptionAccuracy09_Data";
+            this.Accuracy_02_ExceptionAccuracy09_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Accuracy_Label02_ExceptionAccuracy10, "Accuracy_Label02_ExceptionAccuracy10");
             this.Accuracy_Label02_ExceptionAccuracy10.Name = "Accuracy_Label02_ExceptionAccuracy10";
             this.ToolTips.SetToolTip(this.Accuracy_Label02_ExceptionAccuracy10, resources.GetString("Accuracy_Label02_ExceptionAccuracy10.ToolTip"));

@@ -127,16 +127,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName12.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName12.Items6")});
             this.Result_Box_SpawnedWeaponName12.Name = "Result_Box_SpawnedWeaponName12";
+            this.Result_Box_SpawnedWeaponName12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter12
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter12, "Result_Box_MaxParameter12");
             this.Result_Box_MaxParameter12.Name = "Result_Box_MaxParameter12";
+            this.Result_Box_MaxParameter12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter12
             // 
             resources.ApplyResources(this.Result_Box_MinParameter12, "Result_Box_MinParameter12");
             this.Result_Box_MinParameter12.Name = "Result_Box_MinParameter12";
+            this.Result_Box_MinParameter12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee12
             // 
@@ -146,6 +149,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee12.Items"),
             resources.GetString("Result_Box_Affectee12.Items1")});
             this.Result_Box_Affectee12.Name = "Result_Box_Affectee12";
+            this.Result_Box_Affectee12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType12
             // 
@@ -168,6 +172,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent12.Items"),
             resources.GetString("Result_Box_OnEvent12.Items1")});
             this.Result_Box_OnEvent12.Name = "Result_Box_OnEvent12";
+            this.Result_Box_OnEvent12.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No12
             // 
@@ -190,16 +195,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName11.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName11.Items6")});
             this.Result_Box_SpawnedWeaponName11.Name = "Result_Box_SpawnedWeaponName11";
+            this.Result_Box_SpawnedWeaponName11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter11
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter11, "Result_Box_MaxParameter11");
             this.Result_Box_MaxParameter11.Name = "Result_Box_MaxParameter11";
+            this.Result_Box_MaxParameter11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter11
             // 
             resources.ApplyResources(this.Result_Box_MinParameter11, "Result_Box_MinParameter11");
             this.Result_Box_MinParameter11.Name = "Result_Box_MinParameter11";
+            this.Result_Box_MinParameter11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee11
             // 
@@ -209,6 +217,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee11.Items"),
             resources.GetString("Result_Box_Affectee11.Items1")});
             this.Result_Box_Affectee11.Name = "Result_Box_Affectee11";
+            this.Result_Box_Affectee11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType11
             // 
@@ -231,6 +240,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent11.Items"),
             resources.GetString("Result_Box_OnEvent11.Items1")});
             this.Result_Box_OnEvent11.Name = "Result_Box_OnEvent11";
+            this.Result_Box_OnEvent11.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No11
             // 
@@ -253,16 +263,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName10.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName10.Items6")});
             this.Result_Box_SpawnedWeaponName10.Name = "Result_Box_SpawnedWeaponName10";
+            this.Result_Box_SpawnedWeaponName10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter10
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter10, "Result_Box_MaxParameter10");
             this.Result_Box_MaxParameter10.Name = "Result_Box_MaxParameter10";
+            this.Result_Box_MaxParameter10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter10
             // 
             resources.ApplyResources(this.Result_Box_MinParameter10, "Result_Box_MinParameter10");
             this.Result_Box_MinParameter10.Name = "Result_Box_MinParameter10";
+            this.Result_Box_MinParameter10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee10
             // 
@@ -272,6 +285,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee10.Items"),
             resources.GetString("Result_Box_Affectee10.Items1")});
             this.Result_Box_Affectee10.Name = "Result_Box_Affectee10";
+            this.Result_Box_Affectee10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType10
             // 
@@ -294,6 +308,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent10.Items"),
             resources.GetString("Result_Box_OnEvent10.Items1")});
             this.Result_Box_OnEvent10.Name = "Result_Box_OnEvent10";
+            this.Result_Box_OnEvent10.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No10
             // 
@@ -316,16 +331,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName09.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName09.Items6")});
             this.Result_Box_SpawnedWeaponName09.Name = "Result_Box_SpawnedWeaponName09";
+            this.Result_Box_SpawnedWeaponName09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter09
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter09, "Result_Box_MaxParameter09");
             this.Result_Box_MaxParameter09.Name = "Result_Box_MaxParameter09";
+            this.Result_Box_MaxParameter09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter09
             // 
             resources.ApplyResources(this.Result_Box_MinParameter09, "Result_Box_MinParameter09");
             this.Result_Box_MinParameter09.Name = "Result_Box_MinParameter09";
+            this.Result_Box_MinParameter09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee09
             // 
@@ -335,6 +353,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee09.Items"),
             resources.GetString("Result_Box_Affectee09.Items1")});
             this.Result_Box_Affectee09.Name = "Result_Box_Affectee09";
+            this.Result_Box_Affectee09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType09
             // 
@@ -357,6 +376,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent09.Items"),
             resources.GetString("Result_Box_OnEvent09.Items1")});
             this.Result_Box_OnEvent09.Name = "Result_Box_OnEvent09";
+            this.Result_Box_OnEvent09.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No09
             // 
@@ -379,16 +399,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName08.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName08.Items6")});
             this.Result_Box_SpawnedWeaponName08.Name = "Result_Box_SpawnedWeaponName08";
+            this.Result_Box_SpawnedWeaponName08.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter08
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter08, "Result_Box_MaxParameter08");
             this.Result_Box_MaxParameter08.Name = "Result_Box_MaxParameter08";
+            this.Result_Box_MaxParameter08.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter08
             // 
             resources.ApplyResources(this.Result_Box_MinParameter08, "Result_Box_MinParameter08");
             this.Result_Box_MinParameter08.Name = "Result_Box_MinParameter08";
+            this.Result_Box_MinParameter08.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee08
             // 
@@ -398,6 +421,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee08.Items"),
             resources.GetString("Result_Box_Affectee08.Items1")});
             this.Result_Box_Affectee08.Name = "Result_Box_Affectee08";
+            this.Result_Box_Affectee08.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType08
             // 
@@ -420,6 +444,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent08.Items"),
             resources.GetString("Result_Box_OnEvent08.Items1")});
             this.Result_Box_OnEvent08.Name = "Result_Box_OnEvent08";
+            this.Result_Box_OnEvent08.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No08
             // 
@@ -442,16 +467,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName07.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName07.Items6")});
             this.Result_Box_SpawnedWeaponName07.Name = "Result_Box_SpawnedWeaponName07";
+            this.Result_Box_SpawnedWeaponName07.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter07
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter07, "Result_Box_MaxParameter07");
             this.Result_Box_MaxParameter07.Name = "Result_Box_MaxParameter07";
+            this.Result_Box_MaxParameter07.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter07
             // 
             resources.ApplyResources(this.Result_Box_MinParameter07, "Result_Box_MinParameter07");
             this.Result_Box_MinParameter07.Name = "Result_Box_MinParameter07";
+            this.Result_Box_MinParameter07.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee07
             // 
@@ -461,6 +489,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee07.Items"),
             resources.GetString("Result_Box_Affectee07.Items1")});
             this.Result_Box_Affectee07.Name = "Result_Box_Affectee07";
+            this.Result_Box_Affectee07.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType07
             // 
@@ -483,6 +512,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent07.Items"),
             resources.GetString("Result_Box_OnEvent07.Items1")});
             this.Result_Box_OnEvent07.Name = "Result_Box_OnEvent07";
+            this.Result_Box_OnEvent07.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No07
             // 
@@ -505,16 +535,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName06.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName06.Items6")});
             this.Result_Box_SpawnedWeaponName06.Name = "Result_Box_SpawnedWeaponName06";
+            this.Result_Box_SpawnedWeaponName06.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter06
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter06, "Result_Box_MaxParameter06");
             this.Result_Box_MaxParameter06.Name = "Result_Box_MaxParameter06";
+            this.Result_Box_MaxParameter06.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter06
             // 
             resources.ApplyResources(this.Result_Box_MinParameter06, "Result_Box_MinParameter06");
             this.Result_Box_MinParameter06.Name = "Result_Box_MinParameter06";
+            this.Result_Box_MinParameter06.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee06
             // 
@@ -524,6 +557,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee06.Items"),
             resources.GetString("Result_Box_Affectee06.Items1")});
             this.Result_Box_Affectee06.Name = "Result_Box_Affectee06";
+            this.Result_Box_Affectee06.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType06
             // 
@@ -546,6 +580,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent06.Items"),
             resources.GetString("Result_Box_OnEvent06.Items1")});
             this.Result_Box_OnEvent06.Name = "Result_Box_OnEvent06";
+            this.Result_Box_OnEvent06.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No06
             // 
@@ -568,16 +603,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName05.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName05.Items6")});
             this.Result_Box_SpawnedWeaponName05.Name = "Result_Box_SpawnedWeaponName05";
+            this.Result_Box_SpawnedWeaponName05.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter05
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter05, "Result_Box_MaxParameter05");
             this.Result_Box_MaxParameter05.Name = "Result_Box_MaxParameter05";
+            this.Result_Box_MaxParameter05.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter05
             // 
             resources.ApplyResources(this.Result_Box_MinParameter05, "Result_Box_MinParameter05");
             this.Result_Box_MinParameter05.Name = "Result_Box_MinParameter05";
+            this.Result_Box_MinParameter05.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee05
             // 
@@ -587,6 +625,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee05.Items"),
             resources.GetString("Result_Box_Affectee05.Items1")});
             this.Result_Box_Affectee05.Name = "Result_Box_Affectee05";
+            this.Result_Box_Affectee05.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType05
             // 
@@ -609,6 +648,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent05.Items"),
             resources.GetString("Result_Box_OnEvent05.Items1")});
             this.Result_Box_OnEvent05.Name = "Result_Box_OnEvent05";
+            this.Result_Box_OnEvent05.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No05
             // 
@@ -631,16 +671,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName04.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName04.Items6")});
             this.Result_Box_SpawnedWeaponName04.Name = "Result_Box_SpawnedWeaponName04";
+            this.Result_Box_SpawnedWeaponName04.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter04
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter04, "Result_Box_MaxParameter04");
             this.Result_Box_MaxParameter04.Name = "Result_Box_MaxParameter04";
+            this.Result_Box_MaxParameter04.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter04
             // 
             resources.ApplyResources(this.Result_Box_MinParameter04, "Result_Box_MinParameter04");
             this.Result_Box_MinParameter04.Name = "Result_Box_MinParameter04";
+            this.Result_Box_MinParameter04.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee04
             // 
@@ -650,6 +693,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee04.Items"),
             resources.GetString("Result_Box_Affectee04.Items1")});
             this.Result_Box_Affectee04.Name = "Result_Box_Affectee04";
+            this.Result_Box_Affectee04.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType04
             // 
@@ -672,6 +716,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent04.Items"),
             resources.GetString("Result_Box_OnEvent04.Items1")});
             this.Result_Box_OnEvent04.Name = "Result_Box_OnEvent04";
+            this.Result_Box_OnEvent04.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No04
             // 
@@ -694,16 +739,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName03.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName03.Items6")});
             this.Result_Box_SpawnedWeaponName03.Name = "Result_Box_SpawnedWeaponName03";
+            this.Result_Box_SpawnedWeaponName03.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter03
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter03, "Result_Box_MaxParameter03");
             this.Result_Box_MaxParameter03.Name = "Result_Box_MaxParameter03";
+            this.Result_Box_MaxParameter03.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter03
             // 
             resources.ApplyResources(this.Result_Box_MinParameter03, "Result_Box_MinParameter03");
             this.Result_Box_MinParameter03.Name = "Result_Box_MinParameter03";
+            this.Result_Box_MinParameter03.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee03
             // 
@@ -713,6 +761,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee03.Items"),
             resources.GetString("Result_Box_Affectee03.Items1")});
             this.Result_Box_Affectee03.Name = "Result_Box_Affectee03";
+            this.Result_Box_Affectee03.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType03
             // 
@@ -735,6 +784,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent03.Items"),
             resources.GetString("Result_Box_OnEvent03.Items1")});
             this.Result_Box_OnEvent03.Name = "Result_Box_OnEvent03";
+            this.Result_Box_OnEvent03.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No03
             // 
@@ -757,16 +807,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName02.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName02.Items6")});
             this.Result_Box_SpawnedWeaponName02.Name = "Result_Box_SpawnedWeaponName02";
+            this.Result_Box_SpawnedWeaponName02.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MaxParameter02
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter02, "Result_Box_MaxParameter02");
             this.Result_Box_MaxParameter02.Name = "Result_Box_MaxParameter02";
+            this.Result_Box_MaxParameter02.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_MinParameter02
             // 
             resources.ApplyResources(this.Result_Box_MinParameter02, "Result_Box_MinParameter02");
             this.Result_Box_MinParameter02.Name = "Result_Box_MinParameter02";
+            this.Result_Box_MinParameter02.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_Affectee02
             // 
@@ -776,6 +829,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee02.Items"),
             resources.GetString("Result_Box_Affectee02.Items1")});
             this.Result_Box_Affectee02.Name = "Result_Box_Affectee02";
+            this.Result_Box_Affectee02.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_ResultType02
             // 
@@ -798,6 +852,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent02.Items"),
             resources.GetString("Result_Box_OnEvent02.Items1")});
             this.Result_Box_OnEvent02.Name = "Result_Box_OnEvent02";
+            this.Result_Box_OnEvent02.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Box_No02
             // 
@@ -825,6 +880,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_SpawnedWeaponName01.Items5"),
             resources.GetString("Result_Box_SpawnedWeaponName01.Items6")});
             this.Result_Box_SpawnedWeaponName01.Name = "Result_Box_SpawnedWeaponName01";
+            this.Result_Box_SpawnedWeaponName01.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Label06_MaxParameter
             // 
@@ -835,6 +891,7 @@ namespace Homeworld2_Weapon_Editor
             // 
             resources.ApplyResources(this.Result_Box_MaxParameter01, "Result_Box_MaxParameter01");
             this.Result_Box_MaxParameter01.Name = "Result_Box_MaxParameter01";
+            this.Result_Box_MaxParameter01.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Label05_MinParameter
             // 
@@ -845,6 +902,7 @@ namespace Homeworld2_Weapon_Editor
             // 
             resources.ApplyResources(this.Result_Box_MinParameter01, "Result_Box_MinParameter01");
             this.Result_Box_MinParameter01.Name = "Result_Box_MinParameter01";
+            this.Result_Box_MinParameter01.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Label04_Affectee
             // 
@@ -860,6 +918,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_Affectee01.Items"),
             resources.GetString("Result_Box_Affectee01.Items1")});
             this.Result_Box_Affectee01.Name = "Result_Box_Affectee01";
+            this.Result_Box_Affectee01.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Label03_ResultType
             // 
@@ -887,6 +946,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Result_Box_OnEvent01.Items"),
             resources.GetString("Result_Box_OnEvent01.Items1")});
             this.Result_Box_OnEvent01.Name = "Result_Box_OnEvent01";
+            this.Result_Box_OnEvent01.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             // 
             // Result_Label02_OnEvent
             // 

@@ -32,6 +32,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration19_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration19_Name.Items10")});
             this.Penetration_03_ExceptionPenetration19_Name.Name = "Penetration_03_ExceptionPenetration19_Name";
+            this.Penetration_03_ExceptionPenetration19_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration20_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration20_Name, "Penetration_03_ExceptionPenetration20_Name");
             this.Penetration_03_ExceptionPenetration20_Name.FormattingEnabled = true;
@@ -48,6 +49,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration20_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration20_Name.Items10")});
             this.Penetration_03_ExceptionPenetration20_Name.Name = "Penetration_03_ExceptionPenetration20_Name";
+            this.Penetration_03_ExceptionPenetration20_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration18_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration18_Name, "Penetration_03_ExceptionPenetration18_Name");
             this.Penetration_03_ExceptionPenetration18_Name.FormattingEnabled = true;
@@ -64,6 +66,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration18_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration18_Name.Items10")});
             this.Penetration_03_ExceptionPenetration18_Name.Name = "Penetration_03_ExceptionPenetration18_Name";
+            this.Penetration_03_ExceptionPenetration18_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration17_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration17_Name, "Penetration_03_ExceptionPenetration17_Name");
             this.Penetration_03_ExceptionPenetration17_Name.FormattingEnabled = true;
@@ -80,14 +83,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration17_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration17_Name.Items10")});
             this.Penetration_03_ExceptionPenetration17_Name.Name = "Penetration_03_ExceptionPenetration17_Name";
+            this.Penetration_03_ExceptionPenetration17_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration20_Data, "Penetration_03_ExceptionPenetration20_Data");
             this.Penetration_03_ExceptionPenetration20_Data.Name = "Penetration_03_ExceptionPenetration20_Data";
+            this.Penetration_03_ExceptionPenetration20_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration19_Data, "Penetration_03_ExceptionPenetration19_Data");
             this.Penetration_03_ExceptionPenetration19_Data.Name = "Penetration_03_ExceptionPenetration19_Data";
+            this.Penetration_03_ExceptionPenetration19_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration18_Data, "Penetration_03_ExceptionPenetration18_Data");
             this.Penetration_03_ExceptionPenetration18_Data.Name = "Penetration_03_ExceptionPenetration18_Data";
+            this.Penetration_03_ExceptionPenetration18_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration17_Data, "Penetration_03_ExceptionPenetration17_Data");
             this.Penetration_03_ExceptionPenetration17_Data.Name = "Penetration_03_ExceptionPenetration17_Data";
+            this.Penetration_03_ExceptionPenetration17_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_Label03_ExceptionPenetration20, "Penetration_Label03_ExceptionPenetration20");
             this.Penetration_Label03_ExceptionPenetration20.Name = "Penetration_Label03_ExceptionPenetration20";
             this.Penetration_Label03_ExceptionPenetration20.UseVisualStyleBackColor = true;
@@ -120,6 +128,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration13_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration13_Name.Items10")});
             this.Penetration_03_ExceptionPenetration13_Name.Name = "Penetration_03_ExceptionPenetration13_Name";
+            this.Penetration_03_ExceptionPenetration13_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration15_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration15_Name, "Penetration_03_ExceptionPenetration15_Name");
             this.Penetration_03_ExceptionPenetration15_Name.FormattingEnabled = true;
@@ -136,6 +145,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration15_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration15_Name.Items10")});
             this.Penetration_03_ExceptionPenetration15_Name.Name = "Penetration_03_ExceptionPenetration15_Name";
+            this.Penetration_03_ExceptionPenetration15_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration16_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration16_Name, "Penetration_03_ExceptionPenetration16_Name");
             this.Penetration_03_ExceptionPenetration16_Name.FormattingEnabled = true;
@@ -152,6 +162,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration16_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration16_Name.Items10")});
             this.Penetration_03_ExceptionPenetration16_Name.Name = "Penetration_03_ExceptionPenetration16_Name";
+            this.Penetration_03_ExceptionPenetration16_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration14_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration14_Name, "Penetration_03_ExceptionPenetration14_Name");
             this.Penetration_03_ExceptionPenetration14_Name.FormattingEnabled = true;
@@ -168,6 +179,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration14_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration14_Name.Items10")});
             this.Penetration_03_ExceptionPenetration14_Name.Name = "Penetration_03_ExceptionPenetration14_Name";
+            this.Penetration_03_ExceptionPenetration14_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration12_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration12_Name, "Penetration_03_ExceptionPenetration12_Name");
             this.Penetration_03_ExceptionPenetration12_Name.FormattingEnabled = true;
@@ -184,6 +196,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration12_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration12_Name.Items10")});
             this.Penetration_03_ExceptionPenetration12_Name.Name = "Penetration_03_ExceptionPenetration12_Name";
+            this.Penetration_03_ExceptionPenetration12_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration11_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration11_Name, "Penetration_03_ExceptionPenetration11_Name");
             this.Penetration_03_ExceptionPenetration11_Name.FormattingEnabled = true;
@@ -200,18 +213,25 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration11_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration11_Name.Items10")});
             this.Penetration_03_ExceptionPenetration11_Name.Name = "Penetration_03_ExceptionPenetration11_Name";
+            this.Penetration_03_ExceptionPenetration11_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration15_Data, "Penetration_03_ExceptionPenetration15_Data");
             this.Penetration_03_ExceptionPenetration15_Data.Name = "Penetration_03_ExceptionPenetration15_Data";
+            this.Penetration_03_ExceptionPenetration15_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration14_Data, "Penetration_03_ExceptionPenetration14_Data");
             this.Penetration_03_ExceptionPenetration14_Data.Name = "Penetration_03_ExceptionPenetration14_Data";
+            this.Penetration_03_ExceptionPenetration14_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration16_Data, "Penetration_03_ExceptionPenetration16_Data");
             this.Penetration_03_ExceptionPenetration16_Data.Name = "Penetration_03_ExceptionPenetration16_Data";
+            this.Penetration_03_ExceptionPenetration16_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration13_Data, "Penetration_03_ExceptionPenetration13_Data");
             this.Penetration_03_ExceptionPenetration13_Data.Name = "Penetration_03_ExceptionPenetration13_Data";
+            this.Penetration_03_ExceptionPenetration13_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration12_Data, "Penetration_03_ExceptionPenetration12_Data");
             this.Penetration_03_ExceptionPenetration12_Data.Name = "Penetration_03_ExceptionPenetration12_Data";
+            this.Penetration_03_ExceptionPenetration12_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration11_Data, "Penetration_03_ExceptionPenetration11_Data");
             this.Penetration_03_ExceptionPenetration11_Data.Name = "Penetration_03_ExceptionPenetration11_Data";
+            this.Penetration_03_ExceptionPenetration11_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_Label03_ExceptionPenetration15, "Penetration_Label03_ExceptionPenetration15");
             this.Penetration_Label03_ExceptionPenetration15.Name = "Penetration_Label03_ExceptionPenetration15";
             this.Penetration_Label03_ExceptionPenetration15.UseVisualStyleBackColor = true;
@@ -252,6 +272,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration09_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration09_Name.Items10")});
             this.Penetration_03_ExceptionPenetration09_Name.Name = "Penetration_03_ExceptionPenetration09_Name";
+            this.Penetration_03_ExceptionPenetration09_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration10_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration10_Name, "Penetration_03_ExceptionPenetration10_Name");
             this.Penetration_03_ExceptionPenetration10_Name.FormattingEnabled = true;
@@ -268,6 +289,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration10_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration10_Name.Items10")});
             this.Penetration_03_ExceptionPenetration10_Name.Name = "Penetration_03_ExceptionPenetration10_Name";
+            this.Penetration_03_ExceptionPenetration10_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration08_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration08_Name, "Penetration_03_ExceptionPenetration08_Name");
             this.Penetration_03_ExceptionPenetration08_Name.FormattingEnabled = true;
@@ -284,6 +306,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration08_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration08_Name.Items10")});
             this.Penetration_03_ExceptionPenetration08_Name.Name = "Penetration_03_ExceptionPenetration08_Name";
+            this.Penetration_03_ExceptionPenetration08_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Penetration_03_ExceptionPenetration07_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration07_Name, "Penetration_03_ExceptionPenetration07_Name");
             this.Penetration_03_ExceptionPenetration07_Name.FormattingEnabled = true;
@@ -300,14 +323,19 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Penetration_03_ExceptionPenetration07_Name.Items9"),
             resources.GetString("Penetration_03_ExceptionPenetration07_Name.Items10")});
             this.Penetration_03_ExceptionPenetration07_Name.Name = "Penetration_03_ExceptionPenetration07_Name";
+            this.Penetration_03_ExceptionPenetration07_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration10_Data, "Penetration_03_ExceptionPenetration10_Data");
             this.Penetration_03_ExceptionPenetration10_Data.Name = "Penetration_03_ExceptionPenetration10_Data";
+            this.Penetration_03_ExceptionPenetration10_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration09_Data, "Penetration_03_ExceptionPenetration09_Data");
             this.Penetration_03_ExceptionPenetration09_Data.Name = "Penetration_03_ExceptionPenetration09_Data";
+            this.Penetration_03_ExceptionPenetration09_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration08_Data, "Penetration_03_ExceptionPenetration08_Data");
             this.Penetration_03_ExceptionPenetration08_Data.Name = "Penetration_03_ExceptionPenetration08_Data";
+            this.Penetration_03_ExceptionPenetration08_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_03_ExceptionPenetration07_Data, "Penetration_03_ExceptionPenetration07_Data");
             this.Penetration_03_ExceptionPenetration07_Data.Name = "Penetration_03_ExceptionPenetration07_Data";
+            this.Penetration_03_ExceptionPenetration07_Data.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             resources.ApplyResources(this.Penetration_Label03_ExceptionPenetration10, "Penetration_Label03_ExceptionPenetration10");
             this.Penetration_Label03_ExceptionPenetration10.Name = "Penetration_Label03_ExceptionPenetration10";
             this.Penetration_Label03_ExceptionPenetration10.UseVisualStyleBackColor = true;
@@ -602,6 +630,7 @@ namespace Homeworld2_Weapon_Editor
             resources.GetString("Accuracy_02_ExceptionAccuracy20_Name.Items13"),
             resources.GetString("Accuracy_02_ExceptionAccuracy20_Name.Items14")});
             this.Accuracy_02_ExceptionAccuracy20_Name.Name = "Accuracy_02_ExceptionAccuracy20_Name";
+            this.Accuracy_02_ExceptionAccuracy20_Name.TextChanged += new System.EventHandler(this.Data_Sheet_Changed);
             this.Accuracy_02_ExceptionAccuracy19_Name.DropDownHeight = 200;
             resources.ApplyResources(this.Accuracy_02_ExceptionAccuracy19_Name, "Accuracy_02_ExceptionAccuracy19_Name");
             this.Accuracy_02_ExceptionAccuracy19_Name.FormattingEnabled = true;

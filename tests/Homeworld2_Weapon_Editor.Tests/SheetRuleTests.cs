@@ -148,7 +148,8 @@ namespace Homeworld2_Weapon_Editor.Tests
         public void An_edit_in_any_page_marks_the_sheet_changed()
         {
             foreach (string field in new[] { "Config_21_SpeedMultiplier", "Penetration_02_DefaultPenetration",
-                "Accuracy_02_ExceptionAccuracy01_Data", "Misc_02_FireOffsetTime" })
+                "Accuracy_02_ExceptionAccuracy01_Data", "Misc_02_FireOffsetTime", "Result_Box_MaxParameter01",
+                "Result_Box_OnEvent01", "Penetration_03_ExceptionPenetration20_Data", "Accuracy_02_ExceptionDamage20" })
             {
                 using (WeaponForm form = Harness.Start())
                 {
