@@ -370,9 +370,10 @@ namespace Homeworld2_Weapon_Editor
                             else if (Read_Line[0] == "setPenetration")
                             {
                                 // setPenetration may span several lines. When the first line does
-                                // not end with ')', later lines are read and appended until one
-                                // ends with "})". Only the text before any '(' on each later line
-                                // is appended. Lines are trimmed and joined with no separator.
+                                // not end with ')', later lines are read and appended until the
+                                // text ends with "})" or the file ends. Only the text before any
+                                // '(' on each later line is appended. Lines are trimmed and joined
+                                // with no separator.
                                 Read_Temp = Read_Line[1];
                                 Note = Read_OneLine.ToCharArray();
                                 l = Note.GetLength(0);
@@ -393,15 +394,15 @@ namespace Homeworld2_Weapon_Editor
                                                 Note = Read_OneLine.ToCharArray();
                                                 l = Note.GetLength(0);
                                                 // The closing test looks at the last two characters
-                                                // of each appended line. A table entry ending "},"
-                                                // keeps the loop going, and a line ending "})" stops
-                                                // it.
-                                                Read_Temp2 = Convert.ToString(Note[l - 2]) + Convert.ToString(Note[l - 1]);
+                                                // of the lines gathered so far. A table entry ending
+                                                // "}," keeps the loop going, and "})" stops it, also
+                                                // when the ')' stands on a line of its own.
+                                                Read_Temp2 = Read_All.Substring(Read_All.Length - 2);
                                                 k = Read_Line.GetLength(0);
                                                 Read_Temp += Read_Line[0];
                                             }
                                         }
-                                    } while (Read_Temp2 != "})");
+                                    } while (Read_Temp2 != "})" && Read_OneLine != null);
                                 }
                                 // Splitting on '{' leaves the weapon name, chance and default
                                 // penetration in part 0, and one exception table in each later
@@ -586,18 +587,17 @@ namespace Homeworld2_Weapon_Editor
                                                 Read_Line = Read_OneLine.Split('(');
                                                 Note = Read_OneLine.ToCharArray();
                                                 l = Note.GetLength(0);
-                                                Read_Temp2 = Convert.ToString(Note[l - 2]) + Convert.ToString(Note[l - 1]);
+                                                Read_Temp2 = Read_All.Substring(Read_All.Length - 2);
                                                 k = Read_Line.GetLength(0);
                                                 Read_Temp += Read_Line[0];
                                             }
                                         }
-                                    } while (Read_Temp2 != "})");
+                                    } while (Read_Temp2 != "})" && Read_OneLine != null);
                                 }
                                 // setAccuracy uses the same multi-line gathering and '{' split as
                                 // setPenetration. Part 0 holds the weapon name and default
-                                // accuracy, and each later part is one exception table. The last
-                                // table gets the trailing ',' that the others have before "},{".
-                                Read_Temps = (Read_Temp + ",").Split('{');
+                                // accuracy, and each later part is one exception table.
+                                Read_Temps = Read_Temp.Split('{');
                                 Read_Temps2 = Read_Temps[0].Split(',');
                                 // As with the default penetration, the ')' that closes the short
                                 // form "NewWeaponType,a)" is trimmed from the default accuracy.
@@ -610,18 +610,20 @@ namespace Homeworld2_Weapon_Editor
                                 // 20 have controls.
                                 for (j = 1; j < i; j++)
                                 {
-                                    // Each table is split on ','. The first field is
-                                    // "name=accuracy", and a second field, when present, carries
-                                    // an extra key=value whose value goes to the damage box.
+                                    // Each table loses its closing '}', ')' and ',' and is split
+                                    // on ','. The first field is "name=accuracy", and a second
+                                    // field, when present, carries an extra key=value whose value
+                                    // goes to the damage box.
+                                    Read_Temps[j] = Read_Temps[j].Trim(',', ')', '}');
                                     Read_Temps2 = Read_Temps[j].Split(',');
                                     k = Read_Temps2.GetLength(0);
                                     Read_Temps3 = Read_Temps2[0].Split('=');
                                     Read_Temps3[0] = Read_Temps3[0].Trim();
                                     Read_Temps3[1] = Read_Temps3[1].Trim();
-                                    // A table with a damage entry splits into four comma fields
-                                    // ("name=accuracy", "damage=d", "}" and the empty rest); only
-                                    // then is Read_Temps4 refilled and the damage box written.
-                                    if (k > 3)
+                                    // A table with a damage entry splits into two comma fields
+                                    // ("name=accuracy" and "damage=d"); only then is Read_Temps4
+                                    // refilled and the damage box written.
+                                    if (k > 1)
                                     {
                                         Read_Temps4 = Read_Temps2[1].Split('=');
                                         Read_Temps4[1] = Read_Temps4[1].Trim();
@@ -631,140 +633,140 @@ namespace Homeworld2_Weapon_Editor
                                         Accuracy_Label02_ExceptionAccuracy01.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy01_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy01_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage01.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage01.Text = Read_Temps4[1];
                                     }
                                     else if (j == 2)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy02.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy02_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy02_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage02.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage02.Text = Read_Temps4[1];
                                     }
                                     else if (j == 3)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy03.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy03_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy03_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage03.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage03.Text = Read_Temps4[1];
                                     }
                                     else if (j == 4)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy04.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy04_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy04_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage04.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage04.Text = Read_Temps4[1];
                                     }
                                     else if (j == 5)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy05.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy05_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy05_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage05.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage05.Text = Read_Temps4[1];
                                     }
                                     else if (j == 6)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy06.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy06_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy06_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage06.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage06.Text = Read_Temps4[1];
                                     }
                                     else if (j == 7)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy07.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy07_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy07_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage07.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage07.Text = Read_Temps4[1];
                                     }
                                     else if (j == 8)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy08.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy08_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy08_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage08.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage08.Text = Read_Temps4[1];
                                     }
                                     else if (j == 9)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy09.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy09_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy09_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage09.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage09.Text = Read_Temps4[1];
                                     }
                                     else if (j == 10)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy10.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy10_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy10_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage10.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage10.Text = Read_Temps4[1];
                                     }
                                     else if (j == 11)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy11.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy11_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy11_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage11.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage11.Text = Read_Temps4[1];
                                     }
                                     else if (j == 12)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy12.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy12_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy12_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage12.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage12.Text = Read_Temps4[1];
                                     }
                                     else if (j == 13)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy13.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy13_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy13_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage13.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage13.Text = Read_Temps4[1];
                                     }
                                     else if (j == 14)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy14.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy14_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy14_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage14.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage14.Text = Read_Temps4[1];
                                     }
                                     else if (j == 15)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy15.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy15_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy15_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage15.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage15.Text = Read_Temps4[1];
                                     }
                                     else if (j == 16)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy16.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy16_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy16_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage16.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage16.Text = Read_Temps4[1];
                                     }
                                     else if (j == 17)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy17.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy17_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy17_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage17.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage17.Text = Read_Temps4[1];
                                     }
                                     else if (j == 18)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy18.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy18_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy18_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage18.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage18.Text = Read_Temps4[1];
                                     }
                                     else if (j == 19)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy19.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy19_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy19_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage19.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage19.Text = Read_Temps4[1];
                                     }
                                     else if (j == 20)
                                     {
                                         Accuracy_Label02_ExceptionAccuracy20.Checked = Enabled;
                                         Accuracy_02_ExceptionAccuracy20_Name.Text = Read_Temps3[0];
                                         Accuracy_02_ExceptionAccuracy20_Data.Text = Read_Temps3[1];
-                                        if (k == 4) Accuracy_02_ExceptionDamage20.Text = Read_Temps4[1];
+                                        if (k > 1) Accuracy_02_ExceptionDamage20.Text = Read_Temps4[1];
                                     }
                                 }
                                 Read_Temps = null;

@@ -115,6 +115,17 @@ namespace Homeworld2_Weapon_Editor.Tests
 
                 Assert.Equal(new[] { "Information" }, form.ClickMenu("Menu_Save", "OK"));
                 Assert.Equal(Weapon, File.ReadAllText(path));
+
+                // Accuracy tables on one line, and a penetration that the file ends inside.
+                form.ClickMenu("Menu_Close");
+                Open(form, Harness.Write("short.wepn", "setAccuracy(NewWeaponType,0.8,{Fighter=0.5,damage=2},{Corvette=0.6})\n" +
+                    "setPenetration(NewWeaponType,5,1,\n{LightArmour=0.5},\n"));
+                Assert.Equal(new[] { "0.5", "2", "0.6", "" }, new[] { form.Value("Accuracy_02_ExceptionAccuracy01_Data"),
+                    form.Value("Accuracy_02_ExceptionDamage01"), form.Value("Accuracy_02_ExceptionAccuracy02_Data"), form.Value("Accuracy_02_ExceptionDamage02") });
+                Assert.Equal("0.5", form.Value("Penetration_03_ExceptionPenetration01_Data"));
+                form.ClickMenu("Menu_Close");
+                Open(form, Harness.Write("cut.wepn", "setAccuracy(NewWeaponType,0.8,{\n  Fighter = 0.5,\n"));
+                Assert.Equal("Fighter", form.Value("Accuracy_02_ExceptionAccuracy01_Name"));
             }
         }
 
