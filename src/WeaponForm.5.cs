@@ -62,10 +62,6 @@ namespace Homeworld2_Weapon_Editor
             Accuracy_Label02_ExceptionAccuracy01.Checked	 = false;
 
             Angle_01_MaxAngleFromNorm.Text		 = "";
-            Angle_02_MinAzimuth.Text			 = "";
-            Angle_03_MaxAzimuth.Text			 = "";
-            Angle_04_MinDeclination.Text		 = "";
-            Angle_05_MaxDeclination.Text		 = "";
 
             Sound_Sound.Text				 = "";
 
@@ -90,9 +86,9 @@ namespace Homeworld2_Weapon_Editor
 
             Result_Box_No01.Checked = false;
 
-            // The weapon type is cleared before fields 17 to 25. If clearing it makes the type
-            // handler write "0" into the turret fields, the lines below blank them again, so keep
-            // this order.
+            // The weapon type is cleared before fields 17 to 25 and angles 2 to 5. If clearing it
+            // makes the type handler write "0" into the turret fields, the lines below blank them
+            // again, so keep this order.
             Config_01_WeaponType.Text			 = "";
             Config_02_WeaponFireType.Text			 = "";
             Config_03_WeaponFireName.Text			 = "";
@@ -118,6 +114,11 @@ namespace Homeworld2_Weapon_Editor
             Config_23_TrackTargets.Text			 = "";
             Config_24_WaitTillCodeRedState.Text		 = "";
             Config_25_InstantHitThreshold.Text		 = "";
+
+            Angle_02_MinAzimuth.Text			 = "";
+            Angle_03_MaxAzimuth.Text			 = "";
+            Angle_04_MinDeclination.Text		 = "";
+            Angle_05_MaxDeclination.Text		 = "";
 
             // The progress bar returns to its minimum so the next load starts from zero.
             WorkingBar.Value 				 = 0;
