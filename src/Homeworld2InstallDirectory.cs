@@ -6,7 +6,8 @@ namespace Homeworld2_Weapon_Editor
 {
     /// <summary>
     /// Option > game folder: shows HW2Dir from C:\SoW.ini and writes the chosen folder back on OK,
-    /// keeping the file's other lines. The main window reads it at its next start.
+    /// keeping the file's other lines. The main window reads it at its next start. Without the
+    /// file, which a user who may not write in its folder never gets, nothing is stored.
     /// </summary>
     public class Homeworld2InstallDirectory : Form
     {
@@ -17,6 +18,7 @@ namespace Homeworld2_Weapon_Editor
 
         private void Homeworld2InstallDirectory_Load(object sender, EventArgs e)
         {
+            if (!File.Exists(@"C:\SoW.ini")) return;
             foreach (string line in File.ReadAllLines(@"C:\SoW.ini"))
             {
                 string[] pair = line.Split('=');
@@ -32,6 +34,7 @@ namespace Homeworld2_Weapon_Editor
 
         private void HW2Dir_OK_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(@"C:\SoW.ini")) return;
             string[] lines = File.ReadAllLines(@"C:\SoW.ini");
             int found = Array.FindIndex(lines, line => line.Split('=')[0].Trim() == "HW2Dir");
             if (found < 0)

@@ -100,9 +100,10 @@ namespace Homeworld2_Weapon_Editor
                     // With no ';' in the file, i is 0 and no entry is applied.
                     for (j = 0; j < i; j++)
                     {
-                        // Each entry must hold an '=' or Read_Temps[1] does not exist. Text after
-                        // a second '=' lands in Read_Temps[2] and is not shown.
+                        // An entry without '=', such as an empty one between two ';', is skipped.
+                        // Text after a second '=' lands in Read_Temps[2] and is not shown.
                         Read_Temps = Read_Line[j].Split('=');
+                        if (Read_Temps.GetLength(0) < 2) continue;
                         // Trimming both sides lets "Menu_File = File" and "Menu_File=File" match
                         // alike. Keys are compared case-sensitively.
                         Read_Temps[0] = Read_Temps[0].Trim();

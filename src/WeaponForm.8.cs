@@ -13,12 +13,14 @@ namespace Homeworld2_Weapon_Editor
         public void Work_BGImage()
         {
             // Settings file at a fixed path. It is read fully here, then overwritten below with
-            // only the recognised keys.
+            // only the recognised keys. Without the file, which a user who may not write in its
+            // folder never gets, the choice holds for this run only.
+            if (!File.Exists(@"C:\SoW.ini")) return;
             LoadFile = new StreamReader(@"C:\SoW.ini");
 
             // Entries are appended to this, so it must start out empty and not hold text from an
             // earlier call.
-            Read_All = null;
+            Read_All = "";
 
             // The loop ends only when ReadLine returns null at end of file. Blank lines are
             // skipped without ending it.
@@ -57,9 +59,10 @@ namespace Homeworld2_Weapon_Editor
 
             for (j = 0; j < i; j++)
             {
-                // Each entry is expected to contain '='. Read_Temps[1] is read unconditionally, so
-                // every kept line needs a key and a value.
+                // Each entry is expected to contain '='. One without it, or the one empty entry of
+                // a file with no settings, has no value and is left out like an unknown key.
                 Read_Temps = Read_Line[j].Split('=');
+                if (Read_Temps.GetLength(0) < 2) continue;
                 // Spaces around the key and value are removed, so "Level=2" and "Level = 2" match
                 // the same way.
                 Read_Temps[0] = Read_Temps[0].Trim();

@@ -13,15 +13,15 @@ namespace Homeworld2_Weapon_Editor
 
         /// <summary>
         /// Reads C:\SoW.ini on form load and applies the game folder, tab background and tooltip
-        /// timings; if the file does not exist, a default file is written instead and the designer
-        /// settings stay in effect for this run.
+        /// timings; if the file does not exist, a default file is written instead where the folder
+        /// allows it, and the designer settings stay in effect for this run.
         /// </summary>
         private void WeaponForm_Load(object sender, EventArgs e)
         {
             try
             {
                 LoadFile = new StreamReader(@"C:\SoW.ini");
-                Read_All = null;
+                Read_All = "";
                 do
                 {
                     Read_OneLine = LoadFile.ReadLine();
@@ -47,9 +47,11 @@ namespace Homeworld2_Weapon_Editor
                 for (j = 0; j < i; j++)
                 {
                     
-                    // A line without '=' gives a one-element array and the Read_Temps[1] access
-                    // below throws; a value containing '=' or ';' is cut short at that character.
+                    // A line without '=', or the one empty entry of a file with no settings,
+                    // gives a one-element array and is skipped; a value containing '=' or ';' is
+                    // cut short at that character.
                     Read_Temps = Read_Line[j].Split('=');
+                    if (Read_Temps.GetLength(0) < 2) continue;
                     Read_Temps[0] = Read_Temps[0].Trim();
                     Read_Temps[1] = Read_Temps[1].Trim();
 
@@ -191,19 +193,19 @@ namespace Homeworld2_Weapon_Editor
                         }
                     }
 
-                    // Tooltip delays are in milliseconds; Int32.Parse throws FormatException on a
-                    // non-numeric value, which the catch below does not handle.
-                    if (Read_Temps[0] == "ToolTip_reshow")
+                    // Tooltip delays are in milliseconds; a value that is not a whole number
+                    // leaves the designer's delay in effect.
+                    if (Read_Temps[0] == "ToolTip_reshow" && Int32.TryParse(Read_Temps[1], out k))
                     {
-                        ToolTips.ReshowDelay = Int32.Parse(Read_Temps[1]);
+                        ToolTips.ReshowDelay = k;
                     }
-                    if (Read_Temps[0] == "ToolTip_pop")
+                    if (Read_Temps[0] == "ToolTip_pop" && Int32.TryParse(Read_Temps[1], out k))
                     {
-                        ToolTips.AutoPopDelay = Int32.Parse(Read_Temps[1]);
+                        ToolTips.AutoPopDelay = k;
                     }
-                    if (Read_Temps[0] == "ToolTip_initial")
+                    if (Read_Temps[0] == "ToolTip_initial" && Int32.TryParse(Read_Temps[1], out k))
                     {
-                        ToolTips.InitialDelay = Int32.Parse(Read_Temps[1]);
+                        ToolTips.InitialDelay = k;
                     }
                 }
 
@@ -222,23 +224,31 @@ namespace Homeworld2_Weapon_Editor
             }
             catch (FileNotFoundException)
             {
-                SaveFile = new StreamWriter(@"C:\SoW.ini");
-                SaveFile.WriteLine("[General]");
-                // Default game folder used when no settings file exists yet.
-                SaveFile.WriteLine(@"HW2Dir = C:\Program Files\Sierra\Homeworld2");
-                SaveFile.WriteLine("Level = 1");
-                SaveFile.WriteLine("Languege = Korean");
-                // Key spellings such as BGImgae and Languege are matched literally by the reader
-                // above and must stay identical.
-                SaveFile.WriteLine("BGImgae = None");
-                SaveFile.WriteLine("");
-                SaveFile.WriteLine("[Setting]");
-                // Defaults in milliseconds: 60 before reshowing, 10000 visible, 300 before first
-                // showing.
-                SaveFile.WriteLine("ToolTip_reshow = 60");
-                SaveFile.WriteLine("ToolTip_pop = 10000");
-                SaveFile.WriteLine("ToolTip_initial = 300");
-                SaveFile.Close();
+                // A user who may not write in the settings file's folder keeps the designer
+                // settings without a file.
+                try
+                {
+                    SaveFile = new StreamWriter(@"C:\SoW.ini");
+                    SaveFile.WriteLine("[General]");
+                    // Default game folder used when no settings file exists yet.
+                    SaveFile.WriteLine(@"HW2Dir = C:\Program Files\Sierra\Homeworld2");
+                    SaveFile.WriteLine("Level = 1");
+                    SaveFile.WriteLine("Languege = Korean");
+                    // Key spellings such as BGImgae and Languege are matched literally by the reader
+                    // above and must stay identical.
+                    SaveFile.WriteLine("BGImgae = None");
+                    SaveFile.WriteLine("");
+                    SaveFile.WriteLine("[Setting]");
+                    // Defaults in milliseconds: 60 before reshowing, 10000 visible, 300 before first
+                    // showing.
+                    SaveFile.WriteLine("ToolTip_reshow = 60");
+                    SaveFile.WriteLine("ToolTip_pop = 10000");
+                    SaveFile.WriteLine("ToolTip_initial = 300");
+                    SaveFile.Close();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
             }
         }
         

@@ -38,20 +38,30 @@ namespace Homeworld2_Weapon_Editor.Tests
         [Fact]
         public void Start_with_a_settings_file_takes_its_game_folder_background_and_tooltip_timings()
         {
-            string settings = "[General]\nHW2Dir = /games/hw2\nLevel = 1\nLanguege = Korean\nBGImgae = Hiigara\n\n" +
-                "[Setting]\nToolTip_reshow = 70\nToolTip_pop = 5000\nToolTip_initial = 100\n";
+            string settings = "[General]\nHW2Dir = /games/hw2\nLevel = 1\nLanguege = Korean\nBGImgae = Hiigara\n  \n" +
+                "[Setting]\nToolTip_reshow = 1s\nToolTip_pop = 5000\nToolTip_initial = 100\n";
             using (WeaponForm form = Harness.Start(settings))
             {
                 Assert.Equal(new[] { "Menu_BGI_Hiigara" }, Ticked(form, Backgrounds));
                 foreach (string page in Pages) Assert.NotNull(form.Get<TabPage>(page).BackgroundImage);
                 ToolTip tips = form.Get<ToolTip>("ToolTips");
-                Assert.Equal(new[] { 70, 5000, 100 }, new[] { tips.ReshowDelay, tips.AutoPopDelay, tips.InitialDelay });
+                Assert.Equal(new[] { 60, 5000, 100 }, new[] { tips.ReshowDelay, tips.AutoPopDelay, tips.InitialDelay });
 
                 form.ClickMenu("Menu_Open", "Cancel");
                 Assert.Equal(@"/games/hw2\Data\Weapon", form.Get<OpenFileDialog>("OpenFileDialog").InitialDirectory);
                 form.ClickMenu("Menu_New");
                 form.ClickMenu("Menu_SaveAs", "Cancel");
                 Assert.Equal(@"/games/hw2\Data\Weapon", form.Get<SaveFileDialog>("SaveFileDialog").InitialDirectory);
+
+                form.ClickMenu("Menu_BGI_SoW071");
+                Assert.Equal(new[] { "[General]", "HW2Dir = /games/hw2", "Level = 1", "Languege = Korean", "BGImgae = SoW2", "",
+                    "[Setting]", "ToolTip_reshow = 1s", "ToolTip_pop = 5000", "ToolTip_initial = 100" }, File.ReadAllLines(@"C:\SoW.ini"));
+            }
+            using (WeaponForm empty = Harness.Start(""))
+            {
+                empty.ClickMenu("Menu_BGI_Hiigara");
+                Assert.Equal(new[] { "Menu_BGI_Hiigara" }, Ticked(empty, Backgrounds));
+                Assert.Equal("", File.ReadAllText(@"C:\SoW.ini"));
             }
         }
 
@@ -142,7 +152,7 @@ namespace Homeworld2_Weapon_Editor.Tests
             using (WeaponForm form = Harness.Start())
             {
                 form.Get<OpenFileDialog>("otherLanguageDialog").FileName = Harness.Write("deutsch.txt",
-                    "- a note line\nLanguage_Name = Deutsch;\nMenu_File = Datei;\nPenetration_Label03_ExceptionPenetration1 =\n  Ausnahme 1;\nNo_Such_Key = x;\nMenu_Edit = Bearbeiten\n");
+                    "- a note line\nLanguage_Name = Deutsch;;\nMenu_File = Datei;\nPenetration_Label03_ExceptionPenetration1 =\n  Ausnahme 1;\nNo_Such_Key = x;\nMenu_Edit = Bearbeiten\n");
                 form.ClickMenu("Menu_Language_Other", "Open");
                 Assert.Equal(2, form.Get<int>("LanguageCheck"));
                 Assert.True(form.Get<ToolStripMenuItem>("Menu_Language_Other").Checked);
