@@ -5,9 +5,10 @@ namespace Homeworld2_Weapon_Editor
     public partial class WeaponForm
     {
         /// <summary>
-        /// Resource keys match control names; only exception rows 01–08 flag sheet edits.
+        /// The accuracy exception rows and the WeaponETC page; resource keys match control names and
+        /// every value box flags sheet edits.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeAccuracyControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WeaponForm));
             this.Accuracy_02_ExceptionAccuracy19_Name.Items.AddRange(new object[] {

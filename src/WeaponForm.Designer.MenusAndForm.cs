@@ -10,7 +10,7 @@ namespace Homeworld2_Weapon_Editor
         /// Value boxes all report edits through Data_Sheet_Changed; text comes from current-culture
         /// resources.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeMenusAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WeaponForm));
             // 

@@ -10,9 +10,10 @@ namespace Homeworld2_Weapon_Editor
     public partial class WeaponForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Only exception rows 01-06 and the two default fields mark the sheet changed.
+        /// The penetration exception rows and the start of the accuracy page; every value box marks
+        /// the sheet changed.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializePenetrationControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WeaponForm));
             this.label1.Name = "label1";

@@ -4,7 +4,7 @@ namespace Homeworld2_Weapon_Editor
 {
     public partial class WeaponForm : Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeResultControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WeaponForm));
             this.Config_01_WeaponType.Items.AddRange(new object[] {

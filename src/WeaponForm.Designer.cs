@@ -8,7 +8,8 @@ namespace Homeworld2_Weapon_Editor
 
         /// <summary>
         /// Creates every control and component, lays out the status strip, the tab control and the
-        /// WeaponConfig page, then hands on to parts 2 to 5, which configure the rest.
+        /// WeaponConfig page, then hands on to the result, penetration, accuracy and menu parts,
+        /// which configure the rest.
         /// </summary>
         private void InitializeComponent()
         {
@@ -777,10 +778,10 @@ namespace Homeworld2_Weapon_Editor
             // WeaponForm
             // 
             this.KeyPreview = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeResultControls();
+            InitializePenetrationControls();
+            InitializeAccuracyControls();
+            InitializeMenusAndForm();
         }
 
         private System.Windows.Forms.MenuStrip MainMenu;
