@@ -130,8 +130,6 @@ namespace Homeworld2_Weapon_Editor
 
         private void Menu_Save_Click(object sender, System.EventArgs e)
         {
-            DialogResult dialogresult1;
-
             // Save does nothing without a change: ChageCheck 0 only shows a notice, 1 goes on to
             // save, and any other value falls through both checks and does nothing at all.
             if (ChageCheck == 0)
@@ -162,11 +160,10 @@ namespace Homeworld2_Weapon_Editor
                     // The dialog starts in the game's weapon data folder under hw2dir. If hw2dir
                     // is empty, this gives a relative "\Data\Weapon" path.
                     SaveFileDialog.InitialDirectory = hw2dir + "\\Data\\Weapon";
-                    dialogresult1 = SaveFileDialog.ShowDialog();
 
                     // Only Cancel is treated as a refusal. Any other result is taken as a
                     // confirmed file name.
-                    if (dialogresult1 != DialogResult.Cancel)
+                    if (SaveFileDialog.ShowDialog() != DialogResult.Cancel)
                     {
                         // The chosen path goes into the address box before Work_Save runs. The box
                         // then shows the file that is being written.
@@ -205,11 +202,10 @@ namespace Homeworld2_Weapon_Editor
             }
 
             SaveFileDialog.InitialDirectory = hw2dir + "\\Data\\Weapon";
-            dialogResult = SaveFileDialog.ShowDialog();
 
             // On Cancel nothing is written, and the status text and address box keep their earlier
             // values.
-            if (dialogResult != DialogResult.Cancel)
+            if (SaveFileDialog.ShowDialog() != DialogResult.Cancel)
             {
                 TextBox_Address.Text = SaveFileDialog.FileName;
                 Work_Save();

@@ -15,9 +15,8 @@ namespace Homeworld2_Weapon_Editor
 
             // The dialog starts in the game's weapon folder under hw2dir.
             OpenFileDialog.InitialDirectory = hw2dir + @"\Data\Weapon";
-            DialogResult result = OpenFileDialog.ShowDialog();
             // Any result other than Cancel is taken as a chosen file.
-            if (result != DialogResult.Cancel)
+            if (OpenFileDialog.ShowDialog() != DialogResult.Cancel)
             {
                 LoadFile = new System.IO.StreamReader(OpenFileDialog.FileName);
                 TextBox_Address.Text = OpenFileDialog.FileName;

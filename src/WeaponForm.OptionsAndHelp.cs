@@ -35,7 +35,6 @@ namespace Homeworld2_Weapon_Editor
         int ResultCheck;
         int ChageCheck;
         int LanguageCheck;
-        DialogResult dialogResult;
 
         // 프로그램 버전 (저장 파일 머리말, 프로그램 정보, 업데이트 정보)
         public const string Ver = "1.0";
@@ -43,7 +42,6 @@ namespace Homeworld2_Weapon_Editor
         // Other 언어 불러오기
         private void Menu_Language_Other_Click(object sender, EventArgs e)
         {
-            DialogResult Dresult;
             // Clicking the item while it is already checked does nothing, so loading a different
             // language file needs another language picked first.
             if (!Menu_Language_Other.Checked)
@@ -53,10 +51,9 @@ namespace Homeworld2_Weapon_Editor
                 if (LoadFile != null) LoadFile.Close();
                 otherLanguageDialog.InitialDirectory = Application.StartupPath;
 
-                Dresult = otherLanguageDialog.ShowDialog();
                 // Any result other than Cancel counts as a choice, so closing the dialog in
                 // another way still goes on to open the file name.
-                if (Dresult != DialogResult.Cancel)
+                if (otherLanguageDialog.ShowDialog() != DialogResult.Cancel)
                 {
                     LoadFile = new StreamReader(otherLanguageDialog.FileName);
 
