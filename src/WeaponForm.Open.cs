@@ -822,7 +822,7 @@ namespace Homeworld2_Weapon_Editor
                                 Sound_Sound.Text = Read_Temps2[1];
                             }//Sounds
                         }
-                    }//检查Read_OneLine
+                    }//Read_OneLine
                 } while (Read_OneLine != null);
                 // The reader is closed after the whole file is read, and the outer loop exits only
                 // on end of file.

@@ -6,17 +6,13 @@ using Microsoft.Win32;
 
 #endregion
 
-#region Public 
-
 namespace Homeworld2_Weapon_Editor {
-  #region 全文体　基本プログラム宣言
 
   public partial class WeaponForm : Form {
 
-    #region         $Method_Evt$
+    #region Event handlers
 
-    //Method区
-    #region 		Checkomit
+    #region Result_Box_No12
 
     private  void Result_Box_No12_CheckedChanged(object sender, EventArgs e) {
       // Any change of the tick marks the sheet, including changes the code makes itself. Unticking
@@ -59,7 +55,7 @@ namespace Homeworld2_Weapon_Editor {
       }
       #endregion
 
-    #region 		ResultType $Before$に入っているか Checkomit
+    #region Result types
     #region Result_Box_ResultType01 ResultType
 
     /// <summary>
@@ -263,8 +259,8 @@ namespace Homeworld2_Weapon_Editor {
       #endregion
     #endregion
 
-    #region 		$Penetration$
-    #region Checkomit
+    #region Penetration
+    #region Exception penetration ticks
 
     /// <summary>
     /// The penetration exceptions form a chain of 20 ticks. Ticking entry N unlocks its name and
@@ -618,7 +614,7 @@ namespace Homeworld2_Weapon_Editor {
     #endregion 
 
     #endregion
-    #region 		$Accuracy$
+    #region Accuracy
 
 
 
@@ -695,6 +691,4 @@ namespace Homeworld2_Weapon_Editor {
     #endregion
 
     }
-  #endregion
   }
-#endregion
